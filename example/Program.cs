@@ -11,8 +11,9 @@ namespace MegaMan2PasswordGenerator.Example {
                 if (property.PropertyType != typeof(Bitmap)) {
                     continue;
                 }
-                Bitmap image = (Bitmap)property.GetValue(null);
-                Console.WriteLine("{0}: {1} x {2}", property.Name, image.Width, image.Height);
+                using (Bitmap image = (Bitmap)property.GetValue(null)) {
+                    Console.WriteLine("{0}: {1} x {2}", property.Name, image.Width, image.Height);
+                }
             }
         }
     }

@@ -13,12 +13,12 @@ namespace MegaMan2PasswordGenerator.Tests {
                 .Where(property => property.PropertyType == typeof(Bitmap)).ToArray();
             Assert.Equal(19, images.Length);
             foreach (PropertyInfo image in images) {
-                Assert.IsType<Bitmap>(image.GetValue(null));
+                Assert.IsType<Bitmap>(image.GetValue(null)).Dispose();
             }
 
             Resources.Culture = new CultureInfo("fr-FR");
             try {
-                Assert.IsType<Bitmap>(Resources.mm2box);
+                Assert.IsType<Bitmap>(Resources.mm2box).Dispose();
             }
             finally {
                 Resources.Culture = null;
